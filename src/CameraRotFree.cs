@@ -3,6 +3,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class CameraRotFree : MonoBehaviour
 {
+	public Transform  selectTargetObject;
+	
 	public void  Update ()
 	{
 		transform.LookAt(selectTargetObject);
