@@ -25,7 +25,6 @@ public class BestiKet : MonoBehaviour
 	// every frame.
 	if(bunny==null){print("bunny");return;}
 	if(transform==null){print("transform");return;}
-	bunny = bunny.transform;
 		// Copies pose only while L is held; the linked object then stays where it was left.
 		if (Input.GetKey(KeyCode.L)) {
 	    	bunny.rotation = transform.rotation;

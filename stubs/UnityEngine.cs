@@ -19,7 +19,6 @@ public class Transform
 {
 	public Vector3 position;
 	public Matrix4x4 rotation = Matrix4x4.Identity;
-	public Transform transform => this;
 	public void LookAt(Transform target) => rotation = Matrix4x4.CreateWorld(default, position - target.position, Vector3.UnitY);
 	public void RotateAround(Vector3 point, Vector3 axis, float angle)
 	{
